@@ -220,7 +220,7 @@ namespace 柒幻_谷雨
                 DataGridView.CurrentCell.Value = shareMembers;
             }
             // The grid's last row is the empty new-entry row, so it is not counted.
-            ToolStripStatusLabel_Data.Text = "共 " + (dataGridView.Rows.Count - 1).ToString() + " 项";
+            ToolStripStatusLabel_Data.Text = "共 " + (DataGridView.Rows.Count - 1).ToString() + " 项";
         }
 
         void SelectBuyer()
