@@ -15,7 +15,7 @@ namespace 柒幻_谷雨
         public static List<List<int>> listShareMembers = new List<List<int>>(); //二维列表
         public static string shareMembers = "";
         public static int buyerIndex = -1;
-        private readonly string fileName = System.Environment.CurrentDirectory.ToString() + @"\Group.txt";
+        public static readonly string fileName = System.Environment.CurrentDirectory.ToString() + @"\Group.txt";
         public static string statisticsFileName = System.AppDomain.CurrentDomain.BaseDirectory + "statistics.xml";
         List<string> currentStatisticsUser = new List<string>();
         List<string> currentStatisticsDate = new List<string>();
