@@ -20,6 +20,7 @@ namespace 柒幻_谷雨 {
                 return;
             List_Group.Items.Add(Txt_Member.Text.Trim());
             Txt_Member.Clear();
+            Txt_Member.Focus();
         }
 
         private void Btn_Remove_Click(object sender, EventArgs e) {

@@ -264,6 +264,7 @@ namespace 柒幻_谷雨
         {
             FrmGroup group = new FrmGroup();
             group.ShowDialog();
+            FrmMain_Activated(this, e); //Mono 关闭对话框后不一定触发 Activated
         }
 
         string GetDate()

@@ -3,6 +3,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
+// WinForms under Mono takes one window thread at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace 柒幻_谷雨.Tests {
     // Drives the program's forms as a user would: modal dialogs are answered from Application.Idle,
     // which their own message loop raises.
@@ -13,8 +16,10 @@ namespace 柒幻_谷雨.Tests {
                 try { body(); } catch (Exception e) { error = e; }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(60000))
+                throw new TimeoutException("a window stayed open");
             if (error != null)
                 throw new Exception(error.Message, error);
         }
@@ -22,7 +27,7 @@ namespace 柒幻_谷雨.Tests {
         public static void OnDialog<T>(Action<T> answer) where T : Form {
             EventHandler idle = null;
             idle = (s, e) => {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal);
                 if (form == null)
                     return;
                 Application.Idle -= idle;
@@ -41,8 +46,14 @@ namespace 柒幻_谷雨.Tests {
                 .Single(i => i.Text.StartsWith(text));
         }
 
+        // A fresh FrmMain as at the program's start, its static fields empty; with members, a new
+        // Group.txt holds them.
         public static FrmMain OpenMain(params string[] members) {
-            System.IO.File.WriteAllText(FrmMain.fileName, string.Join("\n", members));
+            FrmMain.buyerIndex = -1;
+            FrmMain.listMembers.Clear();
+            FrmMain.listShareMembers.Clear();
+            if (members.Length > 0)
+                System.IO.File.WriteAllText(FrmMain.fileName, string.Join("\n", members));
             var main = new FrmMain();
             main.Show();
             Application.DoEvents();
