@@ -341,6 +341,7 @@ namespace 柒幻_谷雨
             this.DataGridView.TabIndex = 1;
             this.DataGridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.DataGridView_RowsAdded);
             this.DataGridView.SelectionChanged += new System.EventHandler(this.DataGridView_SelectionChanged);
+            this.DataGridView.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.DataGridView_UserAddedRow);
             // 
             // Col_PriceName
             // 

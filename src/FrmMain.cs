@@ -203,7 +203,9 @@ namespace 柒幻_谷雨
         {
             // Column 3 is the sharers column. It is read-only in the grid and is filled only
             // through the member selection dialog.
-            if (DataGridView.CurrentCell.ColumnIndex == 3) //点击的是买家一列
+            // Mono raises SelectionChanged once for each cell that changes, so the dialog waits
+            // until the new cell is the only one selected.
+            if (DataGridView.CurrentCell.ColumnIndex == 3 && DataGridView.SelectedCells.Count == 1) //点击的是买家一列
             {
                 // Price (column 1) and amount (column 2) must be entered before sharers can be
                 // picked for that row.
@@ -213,6 +215,7 @@ namespace 柒幻_谷雨
                     return;
                 }
 
+                shareMembers = Convert.ToString(DataGridView.CurrentCell.Value); //取消时保持原值
                 FrmSelectGroupMember frmSlectGroupMember = new FrmSelectGroupMember();
                 frmSlectGroupMember.ShowDialog();
                 // The dialog passes its result back through the static shareMembers. The text
@@ -249,6 +252,8 @@ namespace 柒幻_谷雨
                 return;
             }
             HidePnWelcome();
+            listShareMembers.Clear();
+            currentStatisticsUser.Clear(); //新订单尚未结算
             DataGridView.Rows.Clear();
             SelectBuyer();
             SetMenu(1);
@@ -411,7 +416,13 @@ namespace 柒幻_谷雨
         {
             // Keeps listShareMembers in step with the grid, one list per row, including the
             // new-entry row.
-            listShareMembers.Add(new List<int>()); //每行新建一个二维数组
+            while (listShareMembers.Count < DataGridView.Rows.Count)
+                listShareMembers.Add(new List<int>()); //每行新建一个二维数组
+        }
+
+        private void DataGridView_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            DataGridView_RowsAdded(sender, null); //Mono 对用户新增的行只触发 UserAddedRow
         }
 
         private void 关于柒幻谷雨AToolStripMenuItem_Click(object sender, EventArgs e)
