@@ -553,6 +553,7 @@ namespace 柒幻_谷雨
             catch
             {
                 ReportError(40002);
+                return; //读取失败时不覆盖历史数据
             }
             try
             {
@@ -587,6 +588,8 @@ namespace 柒幻_谷雨
                     root1.AppendChild(childnode2);
                 }
                 xmlDocument.Save(statisticsFileName);
+                if (currentStatisticsUser.Count > 0)
+                    保存结果SToolStripMenuItem.Enabled = false; //同一订单只保存一次，新建订单时恢复
             }
             catch
             {

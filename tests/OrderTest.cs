@@ -51,6 +51,27 @@ namespace 柒幻_谷雨.Tests {
         }
 
         [Fact]
+        public void SaveKeepsHistoryItCannotReadAndSavesAnOrderOnce() {
+            string broken = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Orders><Order><User>C</User>";
+            File.WriteAllText(FrmMain.statisticsFileName, broken);
+            Ui.Run(() => {
+                var main = Ui.NewOrder(0);
+                Ui.Item("苹果", "3", "4", 2);
+                var save = Ui.Menu(main, "结算并保存");
+                save.PerformClick();
+                Assert.EndsWith("错误 -> 读取失败", main.Rtx_Output.Text);
+                Assert.Equal(broken, File.ReadAllText(FrmMain.statisticsFileName));
+
+                File.Delete(FrmMain.statisticsFileName);
+                save.PerformClick();
+                save.PerformClick();
+                Assert.False(save.Enabled);
+                main.Close();
+            });
+            Assert.Equal(new[] { "C " + Today + " 12" }, Records());
+        }
+
+        [Fact]
         public void SettlementRefusesIncompleteOrWrongOrders() {
             Ui.Run(() => {
                 var main = Ui.NewOrder(-1);
