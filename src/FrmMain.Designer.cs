@@ -340,6 +340,7 @@ namespace 柒幻_谷雨
             this.DataGridView.Size = new System.Drawing.Size(1809, 920);
             this.DataGridView.TabIndex = 1;
             this.DataGridView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.DataGridView_RowsAdded);
+            this.DataGridView.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.DataGridView_RowsRemoved);
             this.DataGridView.SelectionChanged += new System.EventHandler(this.DataGridView_SelectionChanged);
             this.DataGridView.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.DataGridView_UserAddedRow);
             // 

@@ -420,6 +420,13 @@ namespace 柒幻_谷雨
                 listShareMembers.Add(new List<int>()); //每行新建一个二维数组
         }
 
+        private void DataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            // Drops the sharers lists of deleted rows; when NewOrder clears the grid they are empty already.
+            if (listShareMembers.Count > DataGridView.Rows.Count)
+                listShareMembers.RemoveRange(e.RowIndex, e.RowCount);
+        }
+
         private void DataGridView_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             DataGridView_RowsAdded(sender, null); //Mono 对用户新增的行只触发 UserAddedRow

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -69,6 +70,23 @@ namespace 柒幻_谷雨.Tests {
                 main.Close();
             });
             Assert.Equal(new[] { "C " + Today + " 12" }, Records());
+        }
+
+        [Fact]
+        public void DeletedRowTakesItsSharersAlong() {
+            Ui.Run(() => {
+                var main = Ui.NewOrder(0);
+                var grid = FrmMain.dataGridView;
+                Ui.Item("苹果", "3", "4", 1);
+                Ui.Item("梨", "10", "1", 2);
+                grid.CurrentCell = grid[0, 0];
+                grid.Rows[0].Selected = true;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+                Ui.Menu(main, "结算(").PerformClick();
+                Assert.EndsWith("\n订单 -> 支付者：A；总金额：10\nB无需支付\nC 向 A 支付 10", main.Rtx_Output.Text);
+                main.Close();
+            });
         }
 
         [Fact]
