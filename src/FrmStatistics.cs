@@ -43,7 +43,7 @@ namespace 柒幻_谷雨 {
 					statisticsDate.Add (node.ChildNodes[1].InnerText.Replace ("\"", ""));
 					// The year is the text before the first '/' of the date; the HashSet lists
 					// each year once.
-					statisticsYears.Add (Convert.ToInt32 (node.ChildNodes[1].InnerText.Split ('/') [0]));
+					statisticsYears.Add (Convert.ToInt32 (node.ChildNodes[1].InnerText.Replace ("\"", "").Split ('/') [0]));
 					statisticsPrice.Add (Convert.ToDouble (node.LastChild.InnerText.Replace ("\"", "")));
 				}
 			}
