@@ -105,10 +105,8 @@ namespace 柒幻_谷雨
         }
         public static Encoding GetType(string FILE_NAME)
         {
-            FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read);
-            Encoding r = GetType(fs);
-            fs.Close();
-            return r;
+            using (FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read))
+                return GetType(fs); //异常时也关闭文件
         }
         private void 新建NToolStripMenuItem_Click(object sender, EventArgs e)
         {
