@@ -420,7 +420,8 @@ namespace 柒幻_谷雨
 
         private void DataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
-            // Drops the sharers lists of deleted rows; when NewOrder clears the grid they are empty already.
+            // Drops the sharers lists of deleted rows; when NewOrder clears the grid they are empty
+            // already.
             if (listShareMembers.Count > DataGridView.Rows.Count)
                 listShareMembers.RemoveRange(e.RowIndex, e.RowCount);
         }
