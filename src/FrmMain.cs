@@ -83,20 +83,20 @@ namespace 柒幻_谷雨
             Encoding reVal = Encoding.Default;
 
             BinaryReader r = new BinaryReader(fs, System.Text.Encoding.Default);
-            int i;
-            // The length goes through a string into an int. TryParse leaves i at 0 when the length
-            // does not fit in an int.
-            int.TryParse(fs.Length.ToString(), out i);
-            byte[] ss = r.ReadBytes(i);
-            if (IsUTF8Bytes(ss) || (ss[0] == 0xEF && ss[1] == 0xBB && ss[2] == 0xBF))
+            int length;
+            // The length goes through a string into an int. TryParse leaves length at 0 when the
+            // length does not fit in an int.
+            int.TryParse(fs.Length.ToString(), out length);
+            byte[] bytes = r.ReadBytes(length);
+            if (IsUTF8Bytes(bytes) || (bytes[0] == 0xEF && bytes[1] == 0xBB && bytes[2] == 0xBF))
             {
                 reVal = Encoding.UTF8;
             }
-            else if (ss[0] == 0xFE && ss[1] == 0xFF && ss[2] == 0x00)
+            else if (bytes[0] == 0xFE && bytes[1] == 0xFF && bytes[2] == 0x00)
             {
                 reVal = Encoding.BigEndianUnicode;
             }
-            else if (ss[0] == 0xFF && ss[1] == 0xFE && ss[2] == 0x41)
+            else if (bytes[0] == 0xFF && bytes[1] == 0xFE && bytes[2] == 0x41)
             {
                 reVal = Encoding.Unicode;
             }
@@ -214,8 +214,8 @@ namespace 柒幻_谷雨
                 }
 
                 shareMembers = Convert.ToString(DataGridView.CurrentCell.Value); //取消时保持原值
-                FrmSelectGroupMember frmSlectGroupMember = new FrmSelectGroupMember();
-                frmSlectGroupMember.ShowDialog();
+                FrmSelectGroupMember frmSelectGroupMember = new FrmSelectGroupMember();
+                frmSelectGroupMember.ShowDialog();
                 // The dialog passes its result back through the static shareMembers. The text
                 // shown here is separate from the indexes kept in listShareMembers.
                 DataGridView.CurrentCell.Value = shareMembers;
@@ -304,15 +304,15 @@ namespace 柒幻_谷雨
                 ReportError(10001);
                 return;
             }
-            int groupMembers = listMembers.Count; //群人数
-            double[] members = new double[groupMembers]; //互相收付款结果
+            int memberCount = listMembers.Count; //群人数
+            double[] shares = new double[memberCount]; //互相收付款结果
             double buyerPrice = 0; //开销
 
             // The last grid row is the empty new-entry row. The loop below stops one row short of
             // it.
-            int biggestRowIndex = DataGridView.Rows.Count; //显示的行数
+            int rowCount = DataGridView.Rows.Count; //显示的行数
 
-            for (int row = 0; row < biggestRowIndex - 1; row++)
+            for (int row = 0; row < rowCount - 1; row++)
             {
                 //检查
                 if (DataGridView[1, row].Value == null || DataGridView[2, row].Value == null)
@@ -345,7 +345,7 @@ namespace 柒幻_谷雨
 
                 // listShareMembers has one entry per grid row, added in DataGridView_RowsAdded, so
                 // row here indexes both.
-                int sharer = listShareMembers[row].Count; //分享人数
+                int sharerCount = listShareMembers[row].Count; //分享人数
                 if (price < 0 || num < 0)
                 {
                     ReportError(10002);  //输入存在不合法数据
@@ -357,7 +357,7 @@ namespace 柒幻_谷雨
                 buyerPrice = buyerPrice + priceSum;
                 foreach (int i in listShareMembers[row])
                 {
-                    members[i] = members[i] + (priceSum / sharer);
+                    shares[i] = shares[i] + (priceSum / sharerCount);
                 }
             }
             //显示结果
@@ -369,7 +369,7 @@ namespace 柒幻_谷雨
             currentStatisticsUser.Clear();
             currentStatisticsDate.Clear();
             currentStatisticsPrice.Clear();
-            for (int i = 0; i < groupMembers; i++)
+            for (int i = 0; i < memberCount; i++)
             {
                 // The payer is left out of the list of debts. What the payer carries appears only
                 // as priceIn below.
@@ -377,21 +377,21 @@ namespace 柒幻_谷雨
                 {
                     stringBuilder.Append(listMembers[i]);
                     // Members who owe exactly 0 are shown but get no statistics record.
-                    if (members[i] == 0)
+                    if (shares[i] == 0)
                     {
                         stringBuilder.Append("无需支付");
                     }
                     else
                     {
-                        stringBuilder.Append(" 向 " + buyer + " 支付 " + members[i].ToString());
+                        stringBuilder.Append(" 向 " + buyer + " 支付 " + shares[i].ToString());
                         currentStatisticsUser.Add(listMembers[i]);
                         currentStatisticsDate.Add(GetDate());
-                        currentStatisticsPrice.Add(members[i]);
-                        priceOut += members[i];
+                        currentStatisticsPrice.Add(shares[i]);
+                        priceOut += shares[i];
                     }
                     // The line break is skipped only after the last member index. When the payer
                     // is the last member, the output still ends with a line break.
-                    if (i != groupMembers - 1)
+                    if (i != memberCount - 1)
                     {
                         stringBuilder.Append("\n");
                     }
@@ -539,20 +539,20 @@ namespace 柒幻_谷雨
                 if (System.IO.File.Exists(statisticsFileName))
                 {
                     //读取
-                    XmlDocument xmlDocument1 = new XmlDocument();
+                    XmlDocument xmlDocument = new XmlDocument();
                     // With no resolver, external entities and DTDs in the file are not fetched.
-                    xmlDocument1.XmlResolver = null;
-                    xmlDocument1.Load(statisticsFileName);
-                    foreach (XmlNode node2 in xmlDocument1.SelectSingleNode("Orders").ChildNodes)
+                    xmlDocument.XmlResolver = null;
+                    xmlDocument.Load(statisticsFileName);
+                    foreach (XmlNode orderNode in xmlDocument.SelectSingleNode("Orders").ChildNodes)
                     {
                         // Fields are read by position (first child, second child, last child),
                         // which matches the User, Date, Price order written below.
-                        statisticsUsers.Add(node2.FirstChild.InnerText.Replace("\"", ""));
-                        statisticsDate.Add(node2.ChildNodes[1].InnerText.Replace("\"", ""));
+                        statisticsUsers.Add(orderNode.FirstChild.InnerText.Replace("\"", ""));
+                        statisticsDate.Add(orderNode.ChildNodes[1].InnerText.Replace("\"", ""));
                         // The price is read with the current culture, as it was written by
                         // ToString below. A file written under another number format may fail to
                         // load here.
-                        statisticsPrice.Add(Convert.ToDouble(node2.LastChild.InnerText.Replace("\"", "")));
+                        statisticsPrice.Add(Convert.ToDouble(orderNode.LastChild.InnerText.Replace("\"", "")));
                     }
                 }
             }
@@ -569,29 +569,29 @@ namespace 柒幻_谷雨
                 statisticsDate.AddRange(currentStatisticsDate);
                 statisticsPrice.AddRange(currentStatisticsPrice);
                 XmlDocument xmlDocument = new XmlDocument();
-                XmlNode node = xmlDocument.CreateXmlDeclaration("1.0", "utf-8", null);
-                xmlDocument.AppendChild(node);
+                XmlNode declaration = xmlDocument.CreateXmlDeclaration("1.0", "utf-8", null);
+                xmlDocument.AppendChild(declaration);
                 XmlNode root = xmlDocument.CreateElement("Orders");
                 xmlDocument.AppendChild(root);
                 for (int i = 0; i < statisticsUsers.Count; i++)
                 {
-                    XmlElement root1 = xmlDocument.CreateElement("Order");//创建一个根节点（一级）
-                    root.AppendChild(root1);
+                    XmlElement orderElement = xmlDocument.CreateElement("Order");//创建一个根节点（一级）
+                    root.AppendChild(orderElement);
                     //添加子节点和子节点的值
-                    XmlElement childnode = xmlDocument.CreateElement("User");
-                    childnode.InnerText = statisticsUsers[i];
+                    XmlElement userElement = xmlDocument.CreateElement("User");
+                    userElement.InnerText = statisticsUsers[i];
                     //添加到父节点下
-                    root1.AppendChild(childnode);
+                    orderElement.AppendChild(userElement);
 
-                    XmlElement childnode1 = xmlDocument.CreateElement("Date");
-                    childnode1.InnerText = statisticsDate[i].ToString();
+                    XmlElement dateElement = xmlDocument.CreateElement("Date");
+                    dateElement.InnerText = statisticsDate[i].ToString();
                     //添加到父节点下
-                    root1.AppendChild(childnode1);
+                    orderElement.AppendChild(dateElement);
 
-                    XmlElement childnode2 = xmlDocument.CreateElement("Price");
-                    childnode2.InnerText = statisticsPrice[i].ToString();
+                    XmlElement priceElement = xmlDocument.CreateElement("Price");
+                    priceElement.InnerText = statisticsPrice[i].ToString();
                     //添加到父节点下
-                    root1.AppendChild(childnode2);
+                    orderElement.AppendChild(priceElement);
                 }
                 xmlDocument.Save(statisticsFileName);
                 if (currentStatisticsUser.Count > 0)

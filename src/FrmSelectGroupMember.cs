@@ -33,12 +33,12 @@ namespace 柒幻_谷雨 {
             }
             FrmMain.shareMembers = sb.ToString();
 
-            int countOfSelect = CkList_Group.Items.Count;
+            int countOfItems = CkList_Group.Items.Count;
             // Positions match FrmMain.listMembers because Load adds members in that order;
             // clearing first makes the new choice replace the old one.
             var list = FrmMain.listShareMembers[FrmMain.dataGridView.CurrentRow.Index];
             list.Clear();
-            for (int i = 0; i < countOfSelect; i++) {
+            for (int i = 0; i < countOfItems; i++) {
                 if (CkList_Group.GetItemChecked(i)) {
                     list.Add(i);
                 }
