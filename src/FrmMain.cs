@@ -15,7 +15,7 @@ namespace 柒幻_谷雨
         public static List<List<int>> listShareMembers = new List<List<int>>(); //二维列表
         public static string shareMembers = "";
         public static int buyerIndex = -1;
-        public static readonly string fileName = System.Environment.CurrentDirectory.ToString() + @"\Group.txt";
+        public static readonly string fileName = System.Environment.CurrentDirectory + @"\Group.txt";
         public static string statisticsFileName = System.AppDomain.CurrentDomain.BaseDirectory + "statistics.xml";
         List<string> currentStatisticsUser = new List<string>();
         List<string> currentStatisticsDate = new List<string>();
@@ -239,7 +239,7 @@ namespace 柒幻_谷雨
             {
                 return; //如果用户未选择，返回
             }
-            Tab_Order.TabPages[0].Text = "支付者：" + listMembers[buyerIndex].ToString();
+            Tab_Order.TabPages[0].Text = "支付者：" + listMembers[buyerIndex];
         }
 
         void NewOrder()
@@ -361,8 +361,7 @@ namespace 柒幻_谷雨
                 }
             }
             //显示结果
-            StringBuilder stringBuilder;
-            stringBuilder = new StringBuilder();
+            StringBuilder stringBuilder = new StringBuilder();
             string buyer = listMembers[buyerIndex];
             stringBuilder.Append("订单 -> 支付者：" + buyer + "；总金额：" + buyerPrice.ToString() + "\n");
             double priceOut = 0;
@@ -584,7 +583,7 @@ namespace 柒幻_谷雨
                     orderElement.AppendChild(userElement);
 
                     XmlElement dateElement = xmlDocument.CreateElement("Date");
-                    dateElement.InnerText = statisticsDate[i].ToString();
+                    dateElement.InnerText = statisticsDate[i];
                     //添加到父节点下
                     orderElement.AppendChild(dateElement);
 

@@ -12,7 +12,7 @@ namespace 柒幻_谷雨 {
 		List<double> statisticsPrice = new List<double> ();
 		const int monthCount = 12;
 		readonly string[] xlist = { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12" };
-		double[] ylist = new double[12];
+		double[] ylist = new double[monthCount];
 
 		public FrmStatistics () {
 			InitializeComponent ();
