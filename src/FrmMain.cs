@@ -203,7 +203,7 @@ namespace 柒幻_谷雨
             // through the member selection dialog.
             // Mono raises SelectionChanged once for each cell that changes, so the dialog waits
             // until the new cell is the only one selected.
-            if (DataGridView.CurrentCell.ColumnIndex == 3 && DataGridView.SelectedCells.Count == 1) //点击的是买家一列
+            if (DataGridView.CurrentCell.ColumnIndex == 3 && DataGridView.SelectedCells.Count == 1) //点击的是共享者一列
             {
                 // Price (column 1) and amount (column 2) must be entered before sharers can be
                 // picked for that row.
