@@ -24,11 +24,6 @@ namespace 柒幻_谷雨 {
 				Close ();
 				return;
 			}
-			if (!File.Exists (FrmMain.statisticsFileName)) {
-				MessageBox.Show ("历史数据为空", "提示");
-				Close ();
-				return;
-			}
 
 			FrmMain.listMembers.ForEach (p => {
 				Combo_Member.Items.Add (p);
@@ -46,6 +41,12 @@ namespace 柒幻_谷雨 {
 					statisticsYears.Add (Convert.ToInt32 (node.ChildNodes[1].InnerText.Replace ("\"", "").Split ('/') [0]));
 					statisticsPrice.Add (Convert.ToDouble (node.LastChild.InnerText.Replace ("\"", "")));
 				}
+			}
+
+			if (statisticsYears.Count == 0) {
+				MessageBox.Show ("历史数据为空", "提示");
+				Close ();
+				return;
 			}
 
 			foreach (var item in statisticsYears) {
